@@ -47,6 +47,15 @@ namespace OpenFlier.Plugin {
     }
   }
 
+  #region Enums
+  public enum PluginType {
+    [pbr::OriginalName("TYPE_UNSPECIFIED")] TypeUnspecified = 0,
+    [pbr::OriginalName("MQTT_SERVICE_PLUGIN")] MqttServicePlugin = 1,
+    [pbr::OriginalName("COMMAND_INPUT_PLUGIN")] CommandInputPlugin = 2,
+  }
+
+  #endregion
+
   #region Messages
   public sealed partial class SinglePluginPackage : pb::IMessage<SinglePluginPackage>, pb::IBufferMessage
   {
@@ -518,6 +527,189 @@ namespace OpenFlier.Plugin {
           }
           case 98: {
             ZipArchive = input.ReadBytes();
+            break;
+          }
+        }
+      }
+    }
+  }
+
+  public sealed partial class PluginCollection : pb::IMessage<PluginCollection>, pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<PluginCollection> _parser = new pb::MessageParser<PluginCollection>(() => new PluginCollection());
+    private pb::UnknownFieldSet _unknownFields;
+    public const int CollectionNameFieldNumber = 1;
+    private string collectionName_ = "";
+    public const int CollectionDescriptionFieldNumber = 2;
+    private string collectionDescription_ = "";
+    public const int PluginsFieldNumber = 3;
+    private static readonly pb::FieldCodec<global::OpenFlier.Plugin.SinglePluginPackage> _repeated_plugins_codec
+        = pb::FieldCodec.ForMessage(26, global::OpenFlier.Plugin.SinglePluginPackage.Parser);
+    private readonly pbc::RepeatedField<global::OpenFlier.Plugin.SinglePluginPackage> plugins_ = new pbc::RepeatedField<global::OpenFlier.Plugin.SinglePluginPackage>();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<PluginCollection> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::OpenFlier.Plugin.PluginPackReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PluginCollection() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PluginCollection(PluginCollection other) : this() {
+      collectionName_ = other.collectionName_;
+      collectionDescription_ = other.collectionDescription_;
+      plugins_ = other.plugins_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PluginCollection Clone() {
+      return new PluginCollection(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CollectionName {
+      get { return collectionName_; }
+      set {
+        collectionName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CollectionDescription {
+      get { return collectionDescription_; }
+      set {
+        collectionDescription_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<global::OpenFlier.Plugin.SinglePluginPackage> Plugins {
+      get { return plugins_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PluginCollection);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PluginCollection other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (CollectionName != other.CollectionName) return false;
+      if (CollectionDescription != other.CollectionDescription) return false;
+      if(!plugins_.Equals(other.plugins_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (CollectionName.Length != 0) hash ^= CollectionName.GetHashCode();
+      if (CollectionDescription.Length != 0) hash ^= CollectionDescription.GetHashCode();
+      hash ^= plugins_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (CollectionName.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CollectionName);
+      }
+      if (CollectionDescription.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(CollectionDescription);
+      }
+      plugins_.WriteTo(ref output, _repeated_plugins_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (CollectionName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CollectionName);
+      }
+      if (CollectionDescription.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CollectionDescription);
+      }
+      size += plugins_.CalculateSize(_repeated_plugins_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PluginCollection other) {
+      if (other == null) {
+        return;
+      }
+      if (other.CollectionName.Length != 0) {
+        CollectionName = other.CollectionName;
+      }
+      if (other.CollectionDescription.Length != 0) {
+        CollectionDescription = other.CollectionDescription;
+      }
+      plugins_.Add(other.plugins_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            CollectionName = input.ReadString();
+            break;
+          }
+          case 18: {
+            CollectionDescription = input.ReadString();
+            break;
+          }
+          case 26: {
+            plugins_.AddEntriesFrom(ref input, _repeated_plugins_codec);
             break;
           }
         }
