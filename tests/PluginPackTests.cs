@@ -1,6 +1,5 @@
 using System;
 using Google.Protobuf;
-using OpenFlier.Plugin;
 using Xunit;
 
 namespace OpenFlier.Plugin.Tests;
@@ -69,14 +68,13 @@ public class PluginPackTests
     {
         var package = FullPackage();
         package.MergeFrom(new SinglePluginPackage { PluginName = "Renamed" });
-        package.InvokeCommands.Clear();
         package.MergeFrom(FullPackage());
         package.MergeFrom(new SinglePluginPackage { PluginVersion = "" });
 
         Assert.Equal("Screenshot", package.PluginName);
         Assert.Equal("1.2.0", package.PluginVersion);
         Assert.True(package.PluginNeedsAdminPrivilege);
-        Assert.Equal(new[] { "shot", "shot-png" }, package.InvokeCommands);
+        Assert.Equal(new[] { "shot", "shot-png", "shot", "shot-png" }, package.InvokeCommands);
 
         var collection = new PluginCollection { CollectionName = "A" };
         collection.Plugins.Add(FullPackage());
